@@ -47,7 +47,7 @@ namespace LoyaltyOrderServer {
                 ResultType = item.Quantity < 1 ? FulfillmentResultType.InvalidQuantity : FulfillmentResultType.Success,
                 ResultTypeSpecified = true,
             }).ToArray();
-            if (items.Any(item => item.Quantity < 1)) {
+            if (response.OrderItemResults.Any(result => result.ResultType == FulfillmentResultType.InvalidQuantity)) {
                 response.Message = "An item's Quantity is below 1.";
                 return response;
             }
